@@ -1,0 +1,3 @@
+public enum PayType { Revive }
+
+public enum PayVersionItemType { Normal, ShenHe }
